@@ -26,7 +26,8 @@ namespace Legend_Check_Uncheck
             if (all.Length == 0) return;
             var r = all.Aggregate(new Rect(all[0], all[0]), Rect.Union);
             var pts = Points().Select(p => new Point((p.X - r.X) / r.Width * RenderSize.Width, (r.Bottom - p.Y) / r.Height * RenderSize.Height)).ToArray();
-            for (int i = 1; i < pts.Length; i++) dc.DrawLine(new Pen(Foreground, 2), pts[i - 1], pts[i]);
+            var pen = new Pen(Foreground, 2);
+            for (int i = 1; i < pts.Length; i++) dc.DrawLine(pen, pts[i - 1], pts[i]);
         }
     }
 }
